@@ -1,0 +1,6 @@
+namespace Consumer.Common.Db
+{
+    public enum ConnectionTypes
+    {
+    }
+}
